@@ -1,0 +1,6 @@
+namespace _1_Performer_YR.Framework
+{
+    public class InitAllSettings : System.Activities.Activity
+    {
+    }
+}

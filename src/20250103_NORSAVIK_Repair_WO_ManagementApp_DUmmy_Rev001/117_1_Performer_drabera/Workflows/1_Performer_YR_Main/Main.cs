@@ -1,0 +1,6 @@
+namespace _1_Performer_YR
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
